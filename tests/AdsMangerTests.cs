@@ -1,0 +1,36 @@
+using System;
+using System.IO;
+using System.Threading;
+using UnityEngine;
+using Xunit;
+
+public class AdsMangerTests
+{
+    public AdsMangerTests() => AdsManger.Instance = null;
+
+    [Fact]
+    public void OneManagerKeepsOneBanner()
+    {
+        var console = new StringWriter();
+        Console.SetOut(console);
+        var first = new GameObject().AddComponent<AdsManger>();
+        new GameObject().AddComponent<AdsManger>();
+        first.Showbanner();
+        Assert.Same(first, AdsManger.Instance);
+        Assert.Equal(2, console.ToString().Split("banner shown").Length);
+    }
+
+    [Fact]
+    public void InterstitialShowsOnceLoadedAndFlagsTheClose()
+    {
+        var ads = new GameObject().AddComponent<AdsManger>();
+        ads.ShowIintertitial();
+        Assert.False(ads.interstialloadded);
+        Thread.Sleep(1000);
+        ads.ShowIintertitial();
+        Assert.True(ads.interstialloadded);
+        Thread.Sleep(1000);
+        Assert.False(ads.interstialloadded);
+        Assert.True(ads.interstialClosed);
+    }
+}
