@@ -57,6 +57,7 @@ public class AdsManger : MonoBehaviour
         if (interstitalAD.IsLoaded())
         {
             interstialloadded = true;
+            interstialClosed = false;
             interstitalAD.Show();
             print("loaded and shoed inters");
         }
@@ -69,7 +70,7 @@ public class AdsManger : MonoBehaviour
     private void InterstitalAd_onAdClosed(object sender, System.EventArgs e)
     {
         print("Succes , the ad is closed now");
-        // Marks the ad as gone and dismissed. This class never resets interstialClosed afterwards.
+        // Marks the ad as gone and dismissed.
         interstialloadded = false;
         interstialClosed = true;
     }

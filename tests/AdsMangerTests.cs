@@ -32,5 +32,7 @@ public class AdsMangerTests
         Thread.Sleep(1000);
         Assert.False(ads.interstialloadded);
         Assert.True(ads.interstialClosed);
+        ads.ShowIintertitial();
+        Assert.False(ads.interstialClosed);
     }
 }
