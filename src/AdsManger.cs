@@ -65,6 +65,7 @@ public class AdsManger : MonoBehaviour
         {
             print("note Ready yet");
         }
+        interstitalAD.OnAdClosed -= InterstitalAd_onAdClosed;
         interstitalAD.OnAdClosed += InterstitalAd_onAdClosed;
     }
     private void InterstitalAd_onAdClosed(object sender, System.EventArgs e)

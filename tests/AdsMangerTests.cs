@@ -6,13 +6,16 @@ using Xunit;
 
 public class AdsMangerTests
 {
-    public AdsMangerTests() => AdsManger.Instance = null;
+    private StringWriter console = new();
+    public AdsMangerTests()
+    {
+        AdsManger.Instance = null;
+        Console.SetOut(console);
+    }
 
     [Fact]
     public void OneManagerKeepsOneBanner()
     {
-        var console = new StringWriter();
-        Console.SetOut(console);
         var first = new GameObject().AddComponent<AdsManger>();
         new GameObject().AddComponent<AdsManger>();
         first.Showbanner();
@@ -32,6 +35,7 @@ public class AdsMangerTests
         Thread.Sleep(1000);
         Assert.False(ads.interstialloadded);
         Assert.True(ads.interstialClosed);
+        Assert.Equal(2, console.ToString().Split("Succes").Length);
         ads.ShowIintertitial();
         Assert.False(ads.interstialClosed);
     }
