@@ -36,8 +36,7 @@ public class AdsManger : MonoBehaviour
     public void RequestBanner()
     {
         bannerview = new BannerView(bannerADid, AdSize.Banner, AdPosition.Bottom);
-        AdRequest request = new AdRequest.Builder().Build();
-        bannerview.LoadAd(request);
+        bannerview.LoadAd(new AdRequest.Builder().Build());
         bannerview.Show(); 
     }
     public void Showbanner()
@@ -68,7 +67,7 @@ public class AdsManger : MonoBehaviour
         interstitalAD.OnAdClosed -= InterstitalAd_onAdClosed;
         interstitalAD.OnAdClosed += InterstitalAd_onAdClosed;
     }
-    private void InterstitalAd_onAdClosed(object sender, System.EventArgs e)
+    private void InterstitalAd_onAdClosed(object sender, EventArgs e)
     {
         print("Succes , the ad is closed now");
         // Marks the ad as gone and dismissed.
