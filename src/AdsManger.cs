@@ -6,11 +6,11 @@ public class AdsManger : MonoBehaviour
 {
     public bool interstialloadded;
     public bool interstialClosed;
-    private const string interstitalAdid = "ca-app-pub-0000000000000000/0000000000";
-    private const string bannerADid = " ";
-    private InterstitialAd interstitalAD;
+    private const string interstitialAdId = "ca-app-pub-0000000000000000/0000000000";
+    private const string bannerAdId = " ";
+    private InterstitialAd interstitialAd;
     private AdRequest request;
-    private BannerView bannerview;
+    private BannerView bannerView;
 
     public static AdsManger Instance { get; set; }
     private void Awake()
@@ -28,20 +28,20 @@ public class AdsManger : MonoBehaviour
         }
         DontDestroyOnLoad(gameObject);
 
-        interstitalAD = new InterstitialAd(interstitalAdid); 
+        interstitialAd = new InterstitialAd(interstitialAdId); 
         Showbanner();
         request = new AdRequest.Builder().Build();
-        interstitalAD.LoadAd(request);
+        interstitialAd.LoadAd(request);
     }
     public void RequestBanner()
     {
-        bannerview = new BannerView(bannerADid, AdSize.Banner, AdPosition.Bottom);
-        bannerview.LoadAd(new AdRequest.Builder().Build());
-        bannerview.Show(); 
+        bannerView = new BannerView(bannerAdId, AdSize.Banner, AdPosition.Bottom);
+        bannerView.LoadAd(new AdRequest.Builder().Build());
+        bannerView.Show(); 
     }
     public void Showbanner()
     {
-        if (bannerview==null)
+        if (bannerView==null)
         {
             RequestBanner();
         }
@@ -50,24 +50,24 @@ public class AdsManger : MonoBehaviour
     public void ShowIintertitial()
     {
         request = new AdRequest.Builder().Build();
-        interstitalAD.LoadAd(request);
+        interstitialAd.LoadAd(request);
         // LoadAd runs asynchronously, so this check sees an ad loaded by Awake or an earlier call,
         // not the request made just above.
-        if (interstitalAD.IsLoaded())
+        if (interstitialAd.IsLoaded())
         {
             interstialloadded = true;
             interstialClosed = false;
-            interstitalAD.Show();
+            interstitialAd.Show();
             print("loaded and shoed inters");
         }
         else
         {
             print("note Ready yet");
         }
-        interstitalAD.OnAdClosed -= InterstitalAd_onAdClosed;
-        interstitalAD.OnAdClosed += InterstitalAd_onAdClosed;
+        interstitialAd.OnAdClosed -= InterstitialAd_OnAdClosed;
+        interstitialAd.OnAdClosed += InterstitialAd_OnAdClosed;
     }
-    private void InterstitalAd_onAdClosed(object sender, EventArgs e)
+    private void InterstitialAd_OnAdClosed(object sender, EventArgs e)
     {
         print("Succes , the ad is closed now");
         // Marks the ad as gone and dismissed.
