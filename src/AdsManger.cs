@@ -32,6 +32,7 @@ public class AdsManger : MonoBehaviour
         Showbanner();
         request = new AdRequest.Builder().Build();
         interstitialAd.LoadAd(request);
+        interstitialAd.OnAdClosed += InterstitialAd_OnAdClosed;
     }
     public void RequestBanner()
     {
@@ -64,8 +65,6 @@ public class AdsManger : MonoBehaviour
         {
             print("note Ready yet");
         }
-        interstitialAd.OnAdClosed -= InterstitialAd_OnAdClosed;
-        interstitialAd.OnAdClosed += InterstitialAd_OnAdClosed;
     }
     private void InterstitialAd_OnAdClosed(object sender, EventArgs e)
     {
